@@ -1,0 +1,9 @@
+namespace OpcServerFramework
+{
+	public enum Hierarchy : int
+	{
+		Group = 1,
+		Detector = 2,
+		Sensor = 3
+	}
+}
