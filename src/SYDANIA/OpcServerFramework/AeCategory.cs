@@ -16,6 +16,6 @@ namespace OpcServerFramework
 
 		public IAeAttributeDefinition GetAttribute(string name) => attributes.Find(attribute => attribute.Name == name);
 
-		public IAeEvent PrepareAeEvent(ICombiLeaf eventSource, BisState state) => new AeEvent(this, eventSource, fire) { AttributeValues = { new AeAttributeValue(1, state) } };
+		public IAeEvent PrepareAeEvent(ICombiLeaf eventSource, BisState state) => new AeEvent(this, eventSource, fire) { AttributeValues = { new AeAttributeValue(attributes[0].Id, state) } };
 	}
 }
